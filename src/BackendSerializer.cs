@@ -723,26 +723,26 @@ public sealed partial class BackendSerializer : TypeModel {
     /// value 0. If not, it unboxes the existing value. The result is boxed back to object for the
     /// caller.
     /// </summary>
-    internal static object ReadClJoinStatusType(object value, ProtoBuf.ProtoReader source) { return (value == null) ? Read((caravan.protobuf.messages.ClJoinStatusType) default(caravan.protobuf.messages.ClJoinStatusType), source) : Read((caravan.protobuf.messages.ClJoinStatusType) value, source); }
+    internal static object ReadClJoinStatusType(object value, ProtoBuf.ProtoReader source) { return (value == null) ? Read(default(caravan.protobuf.messages.ClJoinStatusType), source) : Read((caravan.protobuf.messages.ClJoinStatusType) value, source); }
 
     /// <summary>
     /// Same pattern as `ReadClJoinStatusType`. A null `value` starts from `default(ClStatusType)`,
     /// the zero value. A non-null `value` must already be a boxed `ClStatusType`, or the unbox
     /// throws.
     /// </summary>
-    internal static object ReadClStatusType(object value, ProtoBuf.ProtoReader source) { return (value == null) ? Read((caravan.protobuf.messages.ClStatusType) default(caravan.protobuf.messages.ClStatusType), source) : Read((caravan.protobuf.messages.ClStatusType) value, source); }
+    internal static object ReadClStatusType(object value, ProtoBuf.ProtoReader source) { return (value == null) ? Read(default(caravan.protobuf.messages.ClStatusType), source) : Read((caravan.protobuf.messages.ClStatusType) value, source); }
 
     /// <summary>
     /// Same pattern for `MessageTypes`. A non-null `value` must be a boxed `MessageTypes` and not
     /// some other enum or int. An unbox to a different type throws `InvalidCastException`.
     /// </summary>
-    internal static object ReadMessageTypes(object value, ProtoBuf.ProtoReader source) { return (value == null) ? Read((caravan.protobuf.messages.MessageTypes) default(caravan.protobuf.messages.MessageTypes), source) : Read((caravan.protobuf.messages.MessageTypes) value, source); }
+    internal static object ReadMessageTypes(object value, ProtoBuf.ProtoReader source) { return (value == null) ? Read(default(caravan.protobuf.messages.MessageTypes), source) : Read((caravan.protobuf.messages.MessageTypes) value, source); }
 
     /// <summary>
     /// Same pattern for `ResultCodes`. The default used when `value` is null is the enum member
     /// with numeric value 0.
     /// </summary>
-    internal static object ReadResultCodes(object value, ProtoBuf.ProtoReader source) { return (value == null) ? Read((caravan.protobuf.messages.ResultCodes) default(caravan.protobuf.messages.ResultCodes), source) : Read((caravan.protobuf.messages.ResultCodes) value, source); }
+    internal static object ReadResultCodes(object value, ProtoBuf.ProtoReader source) { return (value == null) ? Read(default(caravan.protobuf.messages.ResultCodes), source) : Read((caravan.protobuf.messages.ResultCodes) value, source); }
 
     /// <summary>
     /// Writes the fields a message carries, all of them kept as its extension data.
